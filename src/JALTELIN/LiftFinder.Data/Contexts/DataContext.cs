@@ -1,0 +1,273 @@
+using LiftFinder.Data.Entities;
+using LiftFinder.Data.Entities.Geraete;
+using LiftFinder.Data.Entities.Hersteller;
+using LiftFinder.Data.Entities.Kunden;
+using LiftFinder.Data.Entities.Lookups;
+using LiftFinder.Data.Entities.Options;
+using LiftFinder.Data.Entities.Schnittstellen;
+using Microsoft.AspNetCore.Identity.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore;
+
+namespace LiftFinder.Data.Contexts;
+
+public partial class DataContext : IdentityDbContext<LiftFinderUser>
+{
+    public DataContext(DbContextOptions<DataContext> options)
+        : base(options)
+    {
+    }
+
+    public virtual DbSet<Anbaugeraet> Anbaugeraete { get; set; }
+
+    public virtual DbSet<Antriebsart> Antriebsarten { get; set; }
+
+    public virtual DbSet<Batterietyp> Batterietypen { get; set; }
+
+    public virtual DbSet<Bauart> Bauarten { get; set; }
+
+    public virtual DbSet<BauartTreeForklift> BauartTreeForklifts { get; set; }
+
+    public virtual DbSet<Bereifungstyp> Bereifungstypen { get; set; }
+
+    public virtual DbSet<EingabefelderBauart> EingabefelderBauarten { get; set; }
+
+    public virtual DbSet<Eingabefelder_Bauart_Flag> Eingabefelder_Bauart_Flags { get; set; }
+
+    public virtual DbSet<Fabrikat> Fabrikate { get; set; }
+
+    public virtual DbSet<GeraetAusstattungMetum> GeraetAusstattungMeta { get; set; }
+
+    public virtual DbSet<GeraetIdRemap> GeraetIdRemaps { get; set; }
+
+    public virtual DbSet<Geraet> Geraete { get; set; }
+
+    public virtual DbSet<GeraeteBilder> GeraeteBilder { get; set; }
+
+    public virtual DbSet<GeraeteExport> GeraeteExporte { get; set; }
+
+    public virtual DbSet<GeraetePdf> GeraetePdf { get; set; }
+
+    public virtual DbSet<GeraeteSearch> GeraeteSearch { get; set; }
+
+    public virtual DbSet<GeraeteVideo> GeraeteVideo { get; set; }
+
+    public virtual DbSet<Geraete_AdId> Geraete_AdIds { get; set; }
+
+    public virtual DbSet<Geraete_Anbaugeraete> Geraete_Anbaugeraete { get; set; }
+
+    public virtual DbSet<Geraete_Boersen> Geraete_Boersen { get; set; }
+
+    public virtual DbSet<Geraete_BoersenExportStatus> Geraete_BoersenExportStatus { get; set; }
+
+    public virtual DbSet<Geraete_BoersenVisibility> Geraete_BoersenVisibilities { get; set; }
+
+    public virtual DbSet<Geraete_GeraetBilder> Geraete_GeraetBilder { get; set; }
+
+    public virtual DbSet<Geraete_GeraetMedien> Geraete_GeraetMedien { get; set; }
+
+    public virtual DbSet<Geraete_InterneZusatzdaten> Geraete_InterneZusatzdaten { get; set; }
+
+    public virtual DbSet<Geraete_Sonderausstattung> Geraete_Sonderausstattungen { get; set; }
+
+    public virtual DbSet<Geraete_TechnischeZusatzdaten> Geraete_TechnischeZusatzdaten { get; set; }
+
+    public virtual DbSet<Geraete_WebsiteFlag> Geraete_WebsiteFlags { get; set; }
+
+    public virtual DbSet<HerstellerGeraete> HerstellerGeraete { get; set; }
+
+    public virtual DbSet<HerstellerGeraete_Bilder> HerstellerGeraete_Bilder { get; set; }
+
+    public virtual DbSet<HerstellerGeraete_Medien> HerstellerGeraete_Medien { get; set; }
+
+    public virtual DbSet<HerstellerRubriken> HerstellerRubriken { get; set; }
+
+    public virtual DbSet<HerstellerRubriken_Bauarten> HerstellerRubriken_Bauarten { get; set; }
+
+    public virtual DbSet<HerstellerRubriken_Bilder> HerstellerRubriken_Bilder { get; set; }
+
+    public virtual DbSet<HerstellerRubriken_Medien> HerstellerRubriken_Medien { get; set; }
+
+    public virtual DbSet<Kunde> Kunden { get; set; }
+
+    public virtual DbSet<KundeAdresse> KundeAdressen { get; set; }
+
+    public virtual DbSet<KundeIntegration> KundeIntegrationen { get; set; }
+
+    public virtual DbSet<KundeKontakt> KundeKontakte { get; set; }
+
+    public virtual DbSet<KundeMedium> KundeMedien { get; set; }
+
+    public virtual DbSet<KundeMitarbeiter> KundeMitarbeiter { get; set; }
+
+    public virtual DbSet<KundeMitarbeiterBerechtigung> KundeMitarbeiterBerechtigungen { get; set; }
+
+    public virtual DbSet<KundeMitarbeiterBilder> KundeMitarbeiterBilder { get; set; }
+
+    public virtual DbSet<KundeNews> KundeNews { get; set; }
+
+    public virtual DbSet<KundeNewsRegion> KundeNewsRegions { get; set; }
+
+    public virtual DbSet<KundeReferenz> KundeReferenzen { get; set; }
+
+    public virtual DbSet<KundeReferenzN> KundeReferenzN { get; set; }
+
+    public virtual DbSet<KundeSeo> KundeSeo { get; set; }
+
+    public virtual DbSet<KundeSubsite> KundeSubsites { get; set; }
+
+    public virtual DbSet<KundeTexte> KundeTexte { get; set; }
+
+    public virtual DbSet<KundenAltIdMap> KundenAltIdMaps { get; set; }
+
+    public virtual DbSet<KundenListe> KundenListen { get; set; }
+
+    public virtual DbSet<KundenMap> KundenMaps { get; set; }
+
+    public virtual DbSet<LkpAnbaugeraet> LkpAnbaugeraete { get; set; }
+
+    public virtual DbSet<LkpAnbaugeraetBitMap> LkpAnbaugeraetBitMap { get; set; }
+
+    public virtual DbSet<LkpAntriebsart> LkpAntriebsarten { get; set; }
+
+    public virtual DbSet<LkpBatterieTyp> LkpBatterieTypen { get; set; }
+
+    public virtual DbSet<LkpBatterieZustand> LkpBatterieZustaende { get; set; }
+
+    public virtual DbSet<LkpBauart> LkpBauarten { get; set; }
+
+    public virtual DbSet<LkpBauartBoersenAlias> LkpBauartBoersenAliase { get; set; }
+
+    public virtual DbSet<LkpBauartLegacyMap> LkpBauartLegacyMaps { get; set; }
+
+    public virtual DbSet<LkpBereifungAnzahl> LkpBereifungAnzahlen { get; set; }
+
+    public virtual DbSet<LkpBereifungTyp> LkpBereifungTypen { get; set; }
+
+    public virtual DbSet<LkpBereifungZustand> LkpBereifungZustaende { get; set; }
+
+    public virtual DbSet<LkpBoersen> LkpBoersen { get; set; }
+
+    public virtual DbSet<LkpGeraetMedienTyp> LkpGeraetMedienTypen { get; set; }
+
+    public virtual DbSet<LkpGeraetPdfTyp> LkpGeraetPdfTypen { get; set; }
+
+    public virtual DbSet<LkpGeschwindigkeitsklasse> LkpGeschwindigkeitsklassen { get; set; }
+
+    public virtual DbSet<LkpGetriebe> LkpGetriebe { get; set; }
+
+    public virtual DbSet<LkpGewaehrleistung> LkpGewaehrleistungen { get; set; }
+
+    public virtual DbSet<LkpHauptgruppe> LkpHauptgruppen { get; set; }
+
+    public virtual DbSet<LkpHersteller> LkpHersteller { get; set; }
+
+    public virtual DbSet<LkpHerstellerAlias> LkpHerstellerAliase { get; set; }
+
+    public virtual DbSet<LkpHerstellerBoersenAlias> LkpHerstellerBoersenAliase { get; set; }
+
+    public virtual DbSet<LkpHerstellerGeraetBereich> LkpHerstellerGeraetBereiche { get; set; }
+
+    public virtual DbSet<LkpHerstellerGeraetGetriebe> LkpHerstellerGeraetGetriebe { get; set; }
+
+    public virtual DbSet<LkpHerstellerRubrik> LkpHerstellerRubriken { get; set; }
+
+    public virtual DbSet<LkpIsoKlasse> LkpIsoKlassen { get; set; }
+
+    public virtual DbSet<LkpKundeKontaktTyp> LkpKundeKontaktTypen { get; set; }
+
+    public virtual DbSet<LkpKundeMediaTyp> LkpKundeMediaTypen { get; set; }
+
+    public virtual DbSet<LkpKundeStatus> LkpKundeStatus { get; set; }
+
+    public virtual DbSet<LkpKundeSubsiteSection> LkpKundeSubsiteSectionen { get; set; }
+
+    public virtual DbSet<LkpMasttyp> LkpMasttypen { get; set; }
+
+    public virtual DbSet<LkpMitarbeiterBerechtigung> LkpMitarbeiterBerechtigungen { get; set; }
+
+    public virtual DbSet<LkpMwstStatus> LkpMwstStatus { get; set; }
+
+    public virtual DbSet<LkpSonderausstattung> LkpSonderausstattungen { get; set; }
+
+    public virtual DbSet<LkpStvzo> LkpStvzo { get; set; }
+
+    public virtual DbSet<LkpWebsiteNeuzugangDauer> LkpWebsiteNeuzugangDauer { get; set; }
+
+    public virtual DbSet<LkpZustand> LkpZustand { get; set; }
+
+    public virtual DbSet<LkpZustandCondition> LkpZustandConditionen { get; set; }
+
+    public virtual DbSet<LkpZustandOptisch> LkpZustandOptischen { get; set; }
+
+    public virtual DbSet<LkpZustandTechnisch> LkpZustandTechnischen { get; set; }
+
+    public virtual DbSet<Marketplace> Marketplaces { get; set; }
+
+    public virtual DbSet<Masttyp> Masttypen { get; set; }
+
+    public virtual DbSet<MigMap_Geraet> MigMap_Geraets { get; set; }
+
+    public virtual DbSet<OptionsAnbaugeraet> OptionsAnbaugeraete { get; set; }
+
+    public virtual DbSet<OptionsBatterietyp> OptionsBatterietypen { get; set; }
+
+    public virtual DbSet<OptionsBereifungstyp> OptionsBereifungstypen { get; set; }
+
+    public virtual DbSet<OptionsGewaehrleistung> OptionsGewaehrleistungen { get; set; }
+
+    public virtual DbSet<OptionsSonderausstattung> OptionsSonderausstattungen { get; set; }
+
+    public virtual DbSet<OptionsWebsiteNeuzugangDauer> OptionsWebsiteNeuzugangDauer { get; set; }
+
+    public virtual DbSet<Options_Antriebsart> Options_Antriebsarten { get; set; }
+
+    public virtual DbSet<Options_Fabrikat> Options_Fabrikate { get; set; }
+
+    public virtual DbSet<Options_Gewaehrleistung> Options_Gewaehrleistungen { get; set; }
+
+    public virtual DbSet<Options_IsoKlasse> Options_IsoKlassen { get; set; }
+
+    public virtual DbSet<Options_Masttyp> Options_Masttypen { get; set; }
+
+    public virtual DbSet<Options_Typ> Options_Typen { get; set; }
+
+    public virtual DbSet<Options_Zustand> Options_Zustaende { get; set; }
+
+    public virtual DbSet<Options_ZustandOptisch> Options_ZustandOptisch { get; set; }
+
+    public virtual DbSet<Options_ZustandTechnisch> Options_ZustandTechnisch { get; set; }
+
+    public virtual DbSet<RubrikArchiv> RubrikArchiv { get; set; }
+
+    public virtual DbSet<RubrikByCustomerArchiv> RubrikByCustomerArchiv { get; set; }
+
+    public virtual DbSet<SchnittstellenGeraeteZaehler> SchnittstellenGeraeteZaehler { get; set; }
+
+    public virtual DbSet<SchnittstellenGeraeteZaehler_Row> SchnittstellenGeraeteZaehler_Rows { get; set; }
+
+    public virtual DbSet<SchnittstellenKundeCapability> SchnittstellenKundeCapabilities { get; set; }
+
+    public virtual DbSet<SchnittstellenKundeLimitsAndUsage> SchnittstellenKundeLimitsAndUsages { get; set; }
+
+    public virtual DbSet<SchnittstellenKundeQuotum> SchnittstellenKundeQuota { get; set; }
+
+    public virtual DbSet<Sonderausstattung> Sonderausstattungen { get; set; }
+
+    public virtual DbSet<VwFabrikat> VwFabrikate { get; set; }
+
+    public virtual DbSet<vKundeBoersenZaehler_Row> vKundeBoersenZaehler_Rows { get; set; }
+
+    public virtual DbSet<vKundeCapability> vKundeCapabilities { get; set; }
+
+    public virtual DbSet<vKundeReferenz> vKundeReferenzen { get; set; }
+
+    public virtual DbSet<vw_ExportDatum> vw_ExportData { get; set; }
+
+    public virtual DbSet<vw_Geraet_Anbaugeraete> vw_Geraet_Anbaugeraete { get; set; }
+
+    public virtual DbSet<vw_GeraeteMerge_Expanded> vw_GeraeteMerge_Expanded { get; set; }
+
+    public virtual DbSet<vw_Geraete_PreTable> vw_Geraete_PreTables { get; set; }
+
+	public virtual DbSet<ImpersonationAuditLog> ImpersonationAuditLogs { get; set; }
+}

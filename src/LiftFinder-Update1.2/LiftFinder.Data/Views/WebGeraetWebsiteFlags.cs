@@ -1,0 +1,10 @@
+namespace LiftFinder.Data.Views;
+public class WebGeraetWebsiteFlags
+{
+    public int GeraetId { get; set; }
+    public bool? SichtbarWebsiteNeuzugang { get; set; }
+    public int? SichtbarWebsiteNeuzugangDauerTage { get; set; }
+    public bool? StaplerDesMonats { get; set; }
+    public bool? SichtbarWebsiteVerkauf { get; set; }
+    public bool? SichtbarWebsiteMiete { get; set; }
+}

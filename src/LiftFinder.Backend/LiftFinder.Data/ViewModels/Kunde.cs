@@ -1,0 +1,12 @@
+using static System.Net.Mime.MediaTypeNames;
+
+namespace LiftFinder.Data.ViewModels
+{
+    public sealed class Kunde
+    {
+        public int KundenId { get; set; }
+        public string? Kundennummer { get; set; }
+        public string? Firma { get; set; }
+        public string? Status { get; set; }
+    }
+}

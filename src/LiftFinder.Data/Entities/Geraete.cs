@@ -1,0 +1,66 @@
+using LiftFinder.Contracts.Cascade;
+
+
+namespace LiftFinder.Data.Entities.Geraete;
+
+public class Geraete_Sonderausstattung
+{
+    public int GeraetId { get; set; }
+    public int SonderausstattungId { get; set; }
+
+    public virtual Geraet Geraet { get; set; }
+}
+
+
+public class Geraete_TechnischeZusatzdaten
+{
+    public int GeraetId { get; set; }
+
+    public bool? Allrad { get; set; }
+
+    public string? Traegerfahrzeug { get; set; }
+
+    public int? Zugkraft { get; set; }
+
+    public int? BasishubMm { get; set; }
+
+    public string? HubhoeheAnzahlContainer { get; set; }
+
+    public int? Tragkraft1ReiheKg { get; set; }
+
+    public int? Tragkraft2ReiheKg { get; set; }
+
+    public int? Tragkraft3ReiheKg { get; set; }
+
+    public int? TischlaengeMm { get; set; }
+
+    public int? TischbreiteMm { get; set; }
+
+    public int? PlattformhoeheMm { get; set; }
+
+    public DateTime CreatedAtUtc { get; set; }
+    public DateTime LastUpdatedAtUtc { get; set; }
+
+    public virtual Geraet Geraet { get; set; } = null!;
+}
+public class Geraete_WebsiteFlag
+{
+    public int GeraetId { get; set; }
+
+    public bool? SichtbarWebsiteNeuzugang { get; set; }
+
+    public int? SichtbarWebsiteNeuzugangDauerTage { get; set; }
+
+    public bool? StaplerDesMonats { get; set; }
+
+    public bool? SichtbarWebsiteVerkauf { get; set; }
+
+    public bool? SichtbarWebsiteMiete { get; set; }
+
+    public virtual Geraet Geraet { get; set; } = null!;
+}
+public class GeraetIdRemap
+{
+    public int NewId { get; set; }
+    public int OldId { get; set; }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace LiftFinder.Data.Entities;
+
+public class Masttyp
+{
+    public int Id { get; set; }
+
+    public string? Name { get; set; }
+
+    public DateTime? Created { get; set; }
+}

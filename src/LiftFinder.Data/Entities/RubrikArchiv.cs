@@ -1,0 +1,6 @@
+namespace LiftFinder.Data.Entities;
+
+public class RubrikArchiv
+{
+    public string? Name { get; set; }
+}

@@ -1,0 +1,212 @@
+using System;
+
+namespace LiftFinder.Data.Entities;
+
+public class vw_ExportDatum
+{
+    public int BoerseId { get; set; }
+
+    public int Id { get; set; }
+
+    public string? Kundennummer { get; set; }
+
+    public int? KundenId { get; set; }
+
+    public int BauartId { get; set; }
+
+    public string? Lng { get; set; }
+
+    public string? InterneNummer { get; set; }
+
+    public string? Typ { get; set; }
+
+    public int? AntriebsartId { get; set; }
+
+    public int? Betriebsstunden { get; set; }
+
+    public string? Fahrgestellnummer { get; set; }
+
+    public int? TragkraftKg { get; set; }
+
+    public int? Lastschwerpunkt { get; set; }
+
+    public int? Baujahr { get; set; }
+
+    public string? Lagerort { get; set; }
+
+    public bool? Verfuegbar { get; set; }
+
+    public int? ZustandId { get; set; }
+
+    public int? ZustandTechnischId { get; set; }
+
+    public int? ZustandOptischId { get; set; }
+
+    public int? Gewaehrleistung { get; set; }
+
+    public int? HerstellerFabrikatId { get; set; }
+
+    public bool? LiftfinderGeraetAktiv { get; set; }
+
+    public int? LaengeMm { get; set; }
+
+    public int? BaubreiteMm { get; set; }
+
+    public int? EigengewichtKg { get; set; }
+
+    public int? MasttypId { get; set; }
+
+    public int? HubhoeheMm { get; set; }
+
+    public int? BauhoeheMm { get; set; }
+
+    public int? FreihubMm { get; set; }
+
+    public int? GabellaengeMm { get; set; }
+
+    public int? GabelbreiteMm { get; set; }
+
+    public int? GabeldickeMm { get; set; }
+
+    public string? Gabeltraegerbreite { get; set; }
+
+    public int? IsoKlasseId { get; set; }
+
+    public int? KehrbreiteMm { get; set; }
+
+    public int? ArbeitshoeheMm { get; set; }
+
+    public int? KorblastKg { get; set; }
+
+    public int? SeitlicheReichweiteMm { get; set; }
+
+    public int? PlattformvorschubMm { get; set; }
+
+    public int? EigenschwerpunktMm { get; set; }
+
+    public int? OeffnungsbreiteMm { get; set; }
+
+    public int? RueckenbreiteMm { get; set; }
+
+    public int? VorbaumasMm { get; set; }
+
+    public int? BereifungVorneAnzahl { get; set; }
+
+    public string? BereifungVorneGroesse { get; set; }
+
+    public int? BereifungVorneTypId { get; set; }
+
+    public int? BereifungVorneZustandId { get; set; }
+
+    public int? BereifungHintenAnzahl { get; set; }
+
+    public string? BereifungHintenGroesse { get; set; }
+
+    public int? BereifungHintenTypId { get; set; }
+
+    public int? BereifungHintenZustandId { get; set; }
+
+    public string? Motor { get; set; }
+
+    public int? LeistungKw { get; set; }
+
+    public int? GeschwindigkeitsklasseId { get; set; }
+
+    public int? GetriebeId { get; set; }
+
+    public int? StvzoId { get; set; }
+
+    public string? BemerkungEndkunde { get; set; }
+
+    public string? BemerkungHaendler { get; set; }
+
+    public string? BemerkungIntern { get; set; }
+
+    public decimal? PreisEndkunde { get; set; }
+
+    public decimal? PreisMobileDe { get; set; }
+
+    public decimal? PreisMachineryzone { get; set; }
+
+    public decimal? PreisHaendler { get; set; }
+
+    public decimal? Sonderpreis { get; set; }
+
+    public decimal? PreisIntern { get; set; }
+
+    public decimal? Listenpreis { get; set; }
+
+    public int? MwstStatusId { get; set; }
+
+    public decimal? MieteProTag { get; set; }
+
+    public decimal? MieteProWoche { get; set; }
+
+    public decimal? MieteProMonat { get; set; }
+
+    public decimal? FinanzierungAnzahlung { get; set; }
+
+    public int? FinanzierungAnzahlRaten { get; set; }
+
+    public decimal? FinanzierungMonatlicheRate { get; set; }
+
+    public decimal? FinanzierungSchlussrate { get; set; }
+
+    public bool? BatterieVorhanden { get; set; }
+
+    public int? BatterieTypId { get; set; }
+
+    public int? BatterieJahr { get; set; }
+
+    public int? BatterieVolt { get; set; }
+
+    public int? BatterieAh { get; set; }
+
+    public int? BatterieZustandId { get; set; }
+
+    public string? BatterieHersteller { get; set; }
+
+    public bool? LadegeraetVorhanden { get; set; }
+
+    public int? LadegeraetVolt { get; set; }
+
+    public int? LadegeraetAmpere { get; set; }
+
+    public string? LadegeraetHersteller { get; set; }
+
+    public DateTime LastUpdatedAtUtc { get; set; }
+
+    public DateTime? LastExportedAtUtc { get; set; }
+
+    public bool IsArchived { get; set; }
+
+    public DateTime? ArchivedAtUtc { get; set; }
+
+    public bool IsDeleted { get; set; }
+
+    public DateTime? IsDeletedAtUtc { get; set; }
+
+    public DateTime? LastImportedAtUtc { get; set; }
+
+    public string? VerfuegbarText { get; set; }
+
+    public int? ZustandConditionId { get; set; }
+
+    public string? BauartKey { get; set; }
+
+    public string? RubrikKey { get; set; }
+
+    public decimal? MwstProzent { get; set; }
+
+    public string? MwstStatus { get; set; }
+
+    public string? Hauptgruppe { get; set; }
+
+    public string? Antrieb { get; set; }
+
+    public string? Getriebe { get; set; }
+
+    public string? HerstellerKey { get; set; }
+
+    public string? VideoUrl { get; set; }
+}

@@ -1,0 +1,17 @@
+// LiftFinder.Data/Entities/Lookups/LkpAntriebsart.cs
+namespace LiftFinder.Data.Entities.Lookups;
+
+using System;
+using System.Collections.Generic;
+
+public class LkpAntriebsart
+{
+    public int Id { get; set; }
+    public string Name { get; set; }
+    public bool IsActive { get; set; }
+    public bool IsDeleted { get; set; }
+    public DateTime? IsDeletedAtUtc { get; set; }
+
+    public virtual ICollection<LiftFinder.Data.Entities.Geraete.Geraet> Geraete { get; set; } = new List<LiftFinder.Data.Entities.Geraete.Geraet>();
+    public virtual ICollection<LiftFinder.Data.Entities.Hersteller.HerstellerGeraete> HerstellerGeraete { get; set; } = new List<LiftFinder.Data.Entities.Hersteller.HerstellerGeraete>();
+}

@@ -1,0 +1,14 @@
+// LiftFinder.Data/Entities/Lookups/LkpBereifungTyp.cs
+namespace LiftFinder.Data.Entities.Lookups;
+
+public class LkpBereifungTyp
+{
+    public int Id { get; set; }
+    public string Name { get; set; }
+    public bool IsActive { get; set; }
+    public bool IsDeleted { get; set; }
+    public DateTime? IsDeletedAtUtc { get; set; }
+
+    public virtual ICollection<LiftFinder.Data.Entities.Geraete.Geraet> GeraeteBereifungHintenTypen { get; set; } = new List<LiftFinder.Data.Entities.Geraete.Geraet>();
+    public virtual ICollection<LiftFinder.Data.Entities.Geraete.Geraet> GeraeteBereifungVorneTypen { get; set; } = new List<LiftFinder.Data.Entities.Geraete.Geraet>();
+}

@@ -1,0 +1,14 @@
+// LiftFinder.Data/Entities/Lookups/LkpBereifungZustand.cs
+namespace LiftFinder.Data.Entities.Lookups;
+
+public class LkpBereifungZustand
+{
+    public int Id { get; set; }
+    public string Name { get; set; }
+    public bool IsActive { get; set; }
+    public bool IsDeleted { get; set; }
+    public DateTime? IsDeletedAtUtc { get; set; }
+
+    public virtual ICollection<LiftFinder.Data.Entities.Geraete.Geraet> GeraeteBereifungHintenZustands { get; set; } = new List<LiftFinder.Data.Entities.Geraete.Geraet>();
+    public virtual ICollection<LiftFinder.Data.Entities.Geraete.Geraet> GeraeteBereifungVorneZustands { get; set; } = new List<LiftFinder.Data.Entities.Geraete.Geraet>();
+}

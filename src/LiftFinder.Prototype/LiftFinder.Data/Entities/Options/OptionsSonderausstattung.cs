@@ -1,0 +1,8 @@
+namespace LiftFinder.Data.Entities.Options;
+
+public class OptionsSonderausstattung
+{
+    public int Id { get; set; }
+    public string Label { get; set; }
+    public int SortOrder { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace LiftFinder.Data.Entities.Options;
+
+public class Options_Gewaehrleistung
+{
+    public int Id { get; set; }
+    public string Label { get; set; }
+}
