@@ -1,4 +1,3 @@
-using LiftFinder.Contracts.Cascade;
 
 
 namespace LiftFinder.Data.Entities.Geraete;

@@ -270,4 +270,446 @@ public partial class DataContext : IdentityDbContext<LiftFinderUser>
     public virtual DbSet<vw_Geraete_PreTable> vw_Geraete_PreTables { get; set; }
 
 	public virtual DbSet<ImpersonationAuditLog> ImpersonationAuditLogs { get; set; }
+
+    protected override void OnModelCreating(ModelBuilder modelBuilder)
+    {
+        modelBuilder.Entity<Bauart>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<BauartTreeForklift>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<Eingabefelder_Bauart_Flag>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<GeraetAusstattungMetum>(entity =>
+        {
+            entity.HasKey(e => e.GeraetId);
+
+            entity.HasOne(d => d.Geraet).WithOne(p => p.GeraetAusstattungMetum)
+                .HasForeignKey<GeraetAusstattungMetum>(d => d.GeraetId);
+        });
+
+        modelBuilder.Entity<GeraetIdRemap>(entity =>
+        {
+            entity.HasKey(e => e.OldId);
+        });
+
+        modelBuilder.Entity<Geraet>(entity =>
+        {
+            entity.HasOne(d => d.BereifungHintenTyp).WithMany(p => p.GeraeteBereifungHintenTypen)
+                .HasForeignKey(d => d.BereifungHintenTypId);
+
+            entity.HasOne(d => d.BereifungHintenZustand).WithMany(p => p.GeraeteBereifungHintenZustands)
+                .HasForeignKey(d => d.BereifungHintenZustandId);
+
+            entity.HasOne(d => d.BereifungVorneTyp).WithMany(p => p.GeraeteBereifungVorneTypen)
+                .HasForeignKey(d => d.BereifungVorneTypId);
+
+            entity.HasOne(d => d.BereifungVorneZustand).WithMany(p => p.GeraeteBereifungVorneZustands)
+                .HasForeignKey(d => d.BereifungVorneZustandId);
+
+            entity.HasOne(d => d.GewaehrleistungNavigation).WithMany(p => p.Geraete)
+                .HasForeignKey(d => d.Gewaehrleistung);
+        });
+
+        modelBuilder.Entity<GeraeteBilder>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<GeraeteExport>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<GeraetePdf>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<GeraeteSearch>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<GeraeteVideo>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<Geraete_AdId>(entity =>
+        {
+            entity.HasKey(e => new { e.GeraetId, e.BoerseId });
+        });
+
+        modelBuilder.Entity<Geraete_Anbaugeraete>(entity =>
+        {
+            entity.HasKey(e => new { e.GeraetId, e.AnbaugeraetId });
+        });
+
+        modelBuilder.Entity<Geraete_Boersen>(entity =>
+        {
+            entity.HasKey(e => new { e.GeraetId, e.BoerseId });
+        });
+
+        modelBuilder.Entity<Geraete_BoersenExportStatus>(entity =>
+        {
+            entity.HasKey(e => new { e.GeraetId, e.BoerseId });
+        });
+
+        modelBuilder.Entity<Geraete_BoersenVisibility>(entity =>
+        {
+            entity.HasKey(e => new { e.GeraetId, e.BoerseId });
+        });
+
+        modelBuilder.Entity<Geraete_GeraetBilder>(entity =>
+        {
+            entity.HasKey(e => e.BildId);
+        });
+
+        modelBuilder.Entity<Geraete_GeraetMedien>(entity =>
+        {
+            entity.HasKey(e => new { e.GeraetId, e.MedienTypId, e.MedienIndex });
+        });
+
+        modelBuilder.Entity<Geraete_InterneZusatzdaten>(entity =>
+        {
+            entity.HasKey(e => e.GeraetId);
+
+            entity.HasOne(d => d.Geraet).WithOne(p => p.Geraete_InterneZusatzdaten)
+                .HasForeignKey<Geraete_InterneZusatzdaten>(d => d.GeraetId);
+        });
+
+        modelBuilder.Entity<Geraete_Sonderausstattung>(entity =>
+        {
+            entity.HasKey(e => new { e.GeraetId, e.SonderausstattungId });
+        });
+
+        modelBuilder.Entity<Geraete_TechnischeZusatzdaten>(entity =>
+        {
+            entity.HasKey(e => e.GeraetId);
+
+            entity.HasOne(d => d.Geraet).WithOne(p => p.Geraete_TechnischeZusatzdaten)
+                .HasForeignKey<Geraete_TechnischeZusatzdaten>(d => d.GeraetId);
+        });
+
+        modelBuilder.Entity<Geraete_WebsiteFlag>(entity =>
+        {
+            entity.HasKey(e => e.GeraetId);
+
+            entity.HasOne(d => d.Geraet).WithOne(p => p.Geraete_WebsiteFlag)
+                .HasForeignKey<Geraete_WebsiteFlag>(d => d.GeraetId);
+        });
+
+        modelBuilder.Entity<HerstellerGeraete>(entity =>
+        {
+            entity.HasKey(e => e.HerstellerGeraetId);
+        });
+
+        modelBuilder.Entity<HerstellerGeraete_Bilder>(entity =>
+        {
+            entity.HasKey(e => e.BildId);
+        });
+
+        modelBuilder.Entity<HerstellerGeraete_Medien>(entity =>
+        {
+            entity.HasKey(e => e.MedienId);
+        });
+
+        modelBuilder.Entity<HerstellerRubriken>(entity =>
+        {
+            entity.HasKey(e => e.HerstellerRubrikId);
+        });
+
+        modelBuilder.Entity<HerstellerRubriken_Bauarten>(entity =>
+        {
+            entity.HasKey(e => e.HerstellerRubrikBauartId);
+        });
+
+        modelBuilder.Entity<HerstellerRubriken_Bilder>(entity =>
+        {
+            entity.HasKey(e => e.BildId);
+        });
+
+        modelBuilder.Entity<HerstellerRubriken_Medien>(entity =>
+        {
+            entity.HasKey(e => e.MedienId);
+        });
+
+        modelBuilder.Entity<Kunde>(entity =>
+        {
+            entity.HasKey(e => e.KundenId);
+
+            entity.ToTable("Kunde", "dbo");
+        });
+
+        modelBuilder.Entity<KundeAdresse>(entity =>
+        {
+            entity.HasKey(e => e.KundeId);
+
+            entity.HasOne(d => d.Kunde).WithOne(p => p.Adresse)
+                .HasForeignKey<KundeAdresse>(d => d.KundeId);
+        });
+
+        modelBuilder.Entity<KundeMedium>(entity =>
+        {
+            entity.HasKey(e => new { e.KundeId, e.MediaIndex });
+        });
+
+        modelBuilder.Entity<KundeMitarbeiterBilder>(entity =>
+        {
+            entity.HasKey(e => e.BildId);
+        });
+
+        modelBuilder.Entity<KundeNews>(entity =>
+        {
+            entity.HasKey(e => e.KundeId);
+
+            entity.HasOne(d => d.Kunde).WithOne(p => p.KundeNews)
+                .HasForeignKey<KundeNews>(d => d.KundeId);
+        });
+
+        modelBuilder.Entity<KundeReferenz>(entity =>
+        {
+            entity.HasKey(e => e.KundeId);
+
+            entity.HasOne(d => d.Kunde).WithOne(p => p.KundeReferenz)
+                .HasForeignKey<KundeReferenz>(d => d.KundeId);
+        });
+
+        modelBuilder.Entity<KundeReferenzN>(entity =>
+        {
+            entity.HasKey(e => e.KundeId);
+        });
+
+        modelBuilder.Entity<KundeSeo>(entity =>
+        {
+            entity.HasKey(e => e.KundeId);
+
+            entity.HasOne(d => d.Kunde).WithOne(p => p.KundeSeo)
+                .HasForeignKey<KundeSeo>(d => d.KundeId);
+        });
+
+        modelBuilder.Entity<KundeTexte>(entity =>
+        {
+            entity.HasKey(e => e.KundeId);
+
+            entity.HasOne(d => d.Kunde).WithOne(p => p.KundeTexte)
+                .HasForeignKey<KundeTexte>(d => d.KundeId);
+        });
+
+        modelBuilder.Entity<KundenAltIdMap>(entity =>
+        {
+            entity.HasKey(e => e.AltId);
+        });
+
+        modelBuilder.Entity<KundenListe>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<KundenMap>(entity =>
+        {
+            entity.HasKey(e => e.Kundennummer);
+        });
+
+        modelBuilder.Entity<LegacyMitarbeiterBerechtigungBitMapping>(entity =>
+        {
+            entity.HasKey(e => e.LegacyBitIndex);
+        });
+
+        modelBuilder.Entity<LkpAnbaugeraetBitMap>(entity =>
+        {
+            entity.HasKey(e => e.BitIndex);
+        });
+
+        modelBuilder.Entity<LkpBauartBoersenAlias>(entity =>
+        {
+            entity.HasKey(e => new { e.BauartId, e.BoerseId });
+        });
+
+        modelBuilder.Entity<LkpHerstellerBoersenAlias>(entity =>
+        {
+            entity.HasKey(e => new { e.HerstellerId, e.BoerseId });
+        });
+
+        modelBuilder.Entity<LkpMitarbeiterBerechtigung>(entity =>
+        {
+            entity.HasKey(e => e.MitarbeiterBerechtigungId);
+        });
+
+        modelBuilder.Entity<MigMap_Geraet>(entity =>
+        {
+            entity.HasKey(e => e.OldId);
+        });
+
+        modelBuilder.Entity<OptionsAnbaugeraet>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<OptionsBatterietyp>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<OptionsBereifungstyp>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<OptionsGewaehrleistung>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<OptionsSonderausstattung>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<OptionsWebsiteNeuzugangDauer>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<Options_Antriebsart>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<Options_Fabrikat>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<Options_Gewaehrleistung>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<Options_IsoKlasse>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<Options_Masttyp>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<Options_Typ>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<Options_Zustand>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<Options_ZustandOptisch>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<Options_ZustandTechnisch>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<RubrikArchiv>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<RubrikByCustomerArchiv>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<SchnittstellenGeraeteZaehler>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<SchnittstellenGeraeteZaehler_Row>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<SchnittstellenKundeCapability>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<SchnittstellenKundeLimitsAndUsage>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<SchnittstellenKundeQuotum>(entity =>
+        {
+            entity.HasNoKey();
+        });
+
+        modelBuilder.Entity<VwFabrikat>(entity =>
+        {
+            entity.HasNoKey();
+            entity.ToView("VwFabrikate");
+        });
+
+        modelBuilder.Entity<vKundeBoersenZaehler_Row>(entity =>
+        {
+            entity.HasNoKey();
+            entity.ToView("vKundeBoersenZaehler_Rows");
+        });
+
+        modelBuilder.Entity<vKundeCapability>(entity =>
+        {
+            entity.HasNoKey();
+            entity.ToView("vKundeCapabilities");
+        });
+
+        modelBuilder.Entity<vKundeReferenz>(entity =>
+        {
+            entity.HasNoKey();
+            entity.ToView("vKundeReferenzen");
+        });
+
+        modelBuilder.Entity<vw_ExportDatum>(entity =>
+        {
+            entity.HasNoKey();
+            entity.ToView("vw_ExportData");
+        });
+
+        modelBuilder.Entity<vw_Geraet_Anbaugeraete>(entity =>
+        {
+            entity.HasNoKey();
+            entity.ToView("vw_Geraet_Anbaugeraete");
+        });
+
+        modelBuilder.Entity<vw_GeraeteMerge_Expanded>(entity =>
+        {
+            entity.HasNoKey();
+            entity.ToView("vw_GeraeteMerge_Expanded");
+        });
+
+        modelBuilder.Entity<vw_Geraete_PreTable>(entity =>
+        {
+            entity.HasNoKey();
+            entity.ToView("vw_Geraete_PreTables");
+        });
+
+        OnModelCreatingPartial(modelBuilder);
+    }
+
+    partial void OnModelCreatingPartial(ModelBuilder modelBuilder);
 }

@@ -1,5 +1,4 @@
 using LiftFinder.Data.Entities.Kunden;
-using LiftFinder.Data.Repository.Boerseproductrepos;
 using System.Linq;
 
 namespace LiftFinder.Data.ViewModels2;

@@ -1,4 +1,3 @@
-using LiftFinder.Data.Entities.Web;
 
 namespace LiftFinder.Data.ViewModels2;
 public class KundeEditClfSettings

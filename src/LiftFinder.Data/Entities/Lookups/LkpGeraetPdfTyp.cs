@@ -1,0 +1,18 @@
+using System;
+
+namespace LiftFinder.Data.Entities.Lookups;
+
+public class LkpGeraetPdfTyp
+{
+    public int Id { get; set; }
+
+    public string Key { get; set; } = null!;
+
+    public string Name { get; set; } = null!;
+
+    public bool IsActive { get; set; }
+
+    public bool IsDeleted { get; set; }
+
+    public DateTime? IsDeletedAtUtc { get; set; }
+}
