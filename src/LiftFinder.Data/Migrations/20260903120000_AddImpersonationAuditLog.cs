@@ -21,8 +21,8 @@ public class AddImpersonationAuditLog : Migration
                     .Annotation("SqlServer:Identity", "1, 1"),
                 AdminUserId = table.Column<string>(type: "nvarchar(450)", nullable: false),
                 TargetUserId = table.Column<string>(type: "nvarchar(450)", nullable: false),
-                StartedAtUtc = table.Column<DateTime>(type: "datetime2", nullable: false),
-                Reason = table.Column<string>(type: "nvarchar(max)", nullable: true)
+                OccurredAtUtc = table.Column<DateTime>(type: "datetime2", nullable: false),
+                RemoteIpAddress = table.Column<string>(type: "nvarchar(max)", nullable: true)
             },
             constraints: table =>
             {
