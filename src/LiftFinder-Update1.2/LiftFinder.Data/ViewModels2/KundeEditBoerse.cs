@@ -13,7 +13,7 @@ public class KundeEditBoerse
         KundeIntegrationId = integration.KundeIntegrationId;
         BoerseId = integration.BoerseId;
 
-        BoerseName = "TODO: Lookup the marketplace name from the BoerseId";
+        BoerseName = integration.Boerse?.Name;
 
         Aktiv = integration.Aktiv;
         FullSend = integration.FullSend;
