@@ -21,4 +21,15 @@ public class SqlServerMappingTests
         Assert.Equal(16, views.Count);
         Assert.DoesNotContain(createTables, line => views.Any(line.Contains));
     }
+
+    [Fact]
+    public void Kunde_coordinates_keep_their_decimals_in_SqlServer_parameters()
+    {
+        Environment.SetEnvironmentVariable("LIFTFINDER_CONNECTION", "Server=localhost;Database=LiftFinder;Integrated Security=true");
+        using var context = new DataContextFactory().CreateDbContext([]);
+        var geoLat = 53.551086m;
+        var sql = context.Kunden.Where(k => k.GeoLat == geoLat).ToQueryString();
+
+        Assert.StartsWith("DECLARE @geoLat decimal(9,6) = 53.551086;", sql);
+    }
 }

@@ -448,6 +448,9 @@ public partial class DataContext : IdentityDbContext<LiftFinderUser>
             entity.HasKey(e => e.KundenId);
 
             entity.ToTable("Kunde", "dbo");
+
+            entity.Property(e => e.GeoLat).HasColumnType("decimal(9,6)");
+            entity.Property(e => e.GeoLong).HasColumnType("decimal(9,6)");
         });
 
         modelBuilder.Entity<KundeAdresse>(entity =>
