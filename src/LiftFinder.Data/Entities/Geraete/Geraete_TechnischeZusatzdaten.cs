@@ -1,15 +1,4 @@
-
-
 namespace LiftFinder.Data.Entities.Geraete;
-
-public class Geraete_Sonderausstattung
-{
-    public int GeraetId { get; set; }
-    public int SonderausstattungId { get; set; }
-
-    public virtual Geraet Geraet { get; set; }
-}
-
 
 public class Geraete_TechnischeZusatzdaten
 {
@@ -41,25 +30,4 @@ public class Geraete_TechnischeZusatzdaten
     public DateTime LastUpdatedAtUtc { get; set; }
 
     public virtual Geraet Geraet { get; set; } = null!;
-}
-public class Geraete_WebsiteFlag
-{
-    public int GeraetId { get; set; }
-
-    public bool? SichtbarWebsiteNeuzugang { get; set; }
-
-    public int? SichtbarWebsiteNeuzugangDauerTage { get; set; }
-
-    public bool? StaplerDesMonats { get; set; }
-
-    public bool? SichtbarWebsiteVerkauf { get; set; }
-
-    public bool? SichtbarWebsiteMiete { get; set; }
-
-    public virtual Geraet Geraet { get; set; } = null!;
-}
-public class GeraetIdRemap
-{
-    public int NewId { get; set; }
-    public int OldId { get; set; }
 }
