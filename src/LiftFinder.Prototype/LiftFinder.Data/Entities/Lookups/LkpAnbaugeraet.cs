@@ -1,4 +1,3 @@
-// LiftFinder.Data/Entities/Lookups/LkpAnbaugeraet.cs
 namespace LiftFinder.Data.Entities.Lookups;
 
 public class LkpAnbaugeraet

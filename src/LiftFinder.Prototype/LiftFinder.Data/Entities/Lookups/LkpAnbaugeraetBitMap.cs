@@ -1,4 +1,3 @@
-// LiftFinder.Data/Entities/Lookups/LkpAnbaugeraetBitMap.cs
 namespace LiftFinder.Data.Entities.Lookups;
 
 public class LkpAnbaugeraetBitMap

@@ -1,4 +1,3 @@
-// LiftFinder.Data/Entities/Lookups/LkpAntriebsart.cs
 namespace LiftFinder.Data.Entities.Lookups;
 
 using System;

@@ -1,4 +1,3 @@
-// LiftFinder.Data/Entities/Lookups/LkpBatterieTyp.cs
 namespace LiftFinder.Data.Entities.Lookups;
 
 public class LkpBatterieTyp

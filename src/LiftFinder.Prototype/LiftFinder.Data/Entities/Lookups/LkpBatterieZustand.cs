@@ -1,4 +1,3 @@
-// LiftFinder.Data/Entities/Lookups/LkpBatterieZustand.cs
 namespace LiftFinder.Data.Entities.Lookups;
 
 public class LkpBatterieZustand

@@ -1,4 +1,3 @@
-// LiftFinder.Data/Entities/Lookups/LkpBauart.cs
 namespace LiftFinder.Data.Entities.Lookups;
 
 public class LkpBauart

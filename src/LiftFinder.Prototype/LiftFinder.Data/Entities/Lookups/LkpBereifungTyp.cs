@@ -1,4 +1,3 @@
-// LiftFinder.Data/Entities/Lookups/LkpBereifungTyp.cs
 namespace LiftFinder.Data.Entities.Lookups;
 
 public class LkpBereifungTyp

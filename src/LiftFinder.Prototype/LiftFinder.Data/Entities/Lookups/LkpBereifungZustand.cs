@@ -1,4 +1,3 @@
-// LiftFinder.Data/Entities/Lookups/LkpBereifungZustand.cs
 namespace LiftFinder.Data.Entities.Lookups;
 
 public class LkpBereifungZustand
